@@ -3,6 +3,7 @@ namespace TestGDI_
     using System;
     using System.Collections.Generic;
     using System.Drawing;
+    using System.Linq;
     using System.Windows.Forms;
     using SmartPendu;
 
@@ -43,6 +44,11 @@ namespace TestGDI_
         {
             InitializeComponent();
             this.sm = new SelectionMots();
+            this.sm.btn_ADD.Click += new System.EventHandler(this.btn_ADD_Click);
+            this.sm.btn_RDM.Click += new System.EventHandler(this.btn_RDM_Click);
+            this.sm.btn_SUPPR.Click += new System.EventHandler(this.btn_SUPPR_Click);
+            this.sm.btn_DELALL.Click += new System.EventHandler(this.btn_DELALL_Click);
+            this.sm.btn_OK.Click += new System.EventHandler(this.btn_OK_Click);
             this.Controls.Add(this.lbl_mot);
             this.Controls.Add(this.lbl_errors);
         }
@@ -84,6 +90,58 @@ namespace TestGDI_
             lbl_errors.Location = new System.Drawing.Point(Convert.ToInt32(SizeX * 0.05), Convert.ToInt32(SizeY * 0.8));
             lbl_errors.Width = Convert.ToInt32(SizeX * 0.9);
             lbl_errors.Height = Convert.ToInt32(SizeY * 0.15);
+        }
+
+        private void btn_ADD_Click(object sender, EventArgs e)
+        {
+            // Le mot sélectionné à gauche passe à droite, une seule fois.
+            object mot = this.sm.lstMot.SelectedItem;
+            if (mot != null && !this.sm.lstSelectMot.Items.Contains(mot))
+            {
+                this.sm.lstSelectMot.Items.Add(mot);
+            }
+        }
+
+        private void btn_RDM_Click(object sender, EventArgs e)
+        {
+            // Un mot au hasard parmi ceux qui ne sont pas encore choisis.
+            string[] restants = this.sm.lstMot.Items.Cast<string>().Where(m => !this.sm.lstSelectMot.Items.Contains(m)).ToArray();
+            if (restants.Length != 0)
+            {
+                Random aleatoire = new Random();
+                this.sm.lstSelectMot.Items.Add(restants[aleatoire.Next(0, restants.Length)]);
+            }
+        }
+
+        private void btn_SUPPR_Click(object sender, EventArgs e)
+        {
+            if (this.sm.lstSelectMot.SelectedIndex != -1)
+            {
+                this.sm.lstSelectMot.Items.RemoveAt(this.sm.lstSelectMot.SelectedIndex);
+            }
+        }
+
+        private void btn_DELALL_Click(object sender, EventArgs e)
+        {
+            this.sm.lstSelectMot.Items.Clear();
+        }
+
+        private void btn_OK_Click(object sender, EventArgs e)
+        {
+            // Une liste vide ferait échouer ChoisirMot : l'écran de sélection reste affiché.
+            if (this.sm.lstSelectMot.Items.Count == 0)
+            {
+                System.Windows.Forms.MessageBox.Show("Veuillez choisir au moins un mot !", "Choisir des mots");
+            }
+            else
+            {
+                // Les mots choisis deviennent les mots du jeu, puis une nouvelle partie commence.
+                this.LstJeu = this.sm.lstSelectMot.Items.Cast<string>().ToList();
+                this.max = this.LstJeu.Count - 1;
+                this.sm.Hide();
+                this.Show();
+                this.menuItem3_Click(sender, e);
+            }
         }
 
         /// <summary>
