@@ -58,8 +58,9 @@ namespace SmartPendu.Tests
                 Assert.Equal("k _ _ _ ", partie.Mot);
                 Assert.Equal("Erreur(s) :", partie.Erreurs);
 
+                // Le compteur d'erreurs repart de zéro : cinq erreurs ne pendent pas encore.
                 partie.Reponse = DialogResult.No;
-                partie.Taper("iw");
+                partie.Taper("abcdeiw");
                 Assert.Equal(new[] { "Gagné !", "Gagné !" }, partie.Boites);
                 Assert.True(partie.IsDisposed);
             });
@@ -80,7 +81,9 @@ namespace SmartPendu.Tests
 
                 // Une nouvelle partie peut de nouveau être perdue.
                 partie.Reponse = DialogResult.No;
-                partie.Taper("abcdef");
+                partie.Taper("abcde");
+                Assert.Single(partie.Boites);
+                partie.Taper("f");
                 Assert.Equal(new[] { "Perdu !", "Perdu !" }, partie.Boites);
                 Assert.True(partie.IsDisposed);
             });

@@ -11,7 +11,8 @@ namespace SmartPendu.Tests
     /// <summary>
     /// La fenêtre du jeu telle que Program la lance : Show déclenche Load, qui crée les mots et
     /// affiche le premier. Les lettres passent par KeyPress, les menus et les boutons par leurs
-    /// clics, et chaque boite de message reçoit la réponse choisie, comme d'un clic.
+    /// clics, et chaque boite de message reçoit la réponse choisie, comme d'un clic, même après
+    /// la fermeture de la fenêtre.
     /// </summary>
     internal class Partie : FenetrePrincipale
     {
@@ -51,8 +52,9 @@ namespace SmartPendu.Tests
                     erreur = ex;
                 }
             });
+            fil.IsBackground = true;
             fil.Start();
-            fil.Join();
+            Xunit.Assert.True(fil.Join(TimeSpan.FromSeconds(30)), "La partie ne se termine pas.");
             if (erreur != null)
             {
                 ExceptionDispatchInfo.Capture(erreur).Throw();
@@ -99,12 +101,6 @@ namespace SmartPendu.Tests
                 this.Selection.btn_ADD.PerformClick();
             }
             this.Selection.btn_OK.PerformClick();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            this.repondeur.Dispose();
-            base.Dispose(disposing);
         }
     }
 }
