@@ -55,17 +55,13 @@ namespace TestGDI_
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            // Le clavier est affiché au départ : la zone s'arrête au-dessus de lui.
-            int positionY = this.inputPanel1.Bounds.Location.Y;
-            this.SizeX = base.Width;
-            this.SizeY = base.Height - (base.Height - positionY);
-            this.graphic = CreateGraphics();
+            // Le clavier est affiché au départ : la zone s'arrête au-dessus de lui, et les
+            // étiquettes sont placées dessous.
+            this.inputPanel1_EnabledChanged(this.inputPanel1, EventArgs.Empty);
 
             this.CreerLstMots();
             this.max = this.LstJeu.Count - 1;
             this.sm.lstMot.Items.AddRange(this.LstJeu.ToArray());
-
-            this.RafraichirImage();
             this.afficherMot();
         }
 
