@@ -51,6 +51,11 @@ namespace TestGDI_
             Pen refoule = new Pen(Color.DarkSalmon, 2);
 
             char lettre = e.KeyChar;
+            // Enter, Backspace and the other control keys are not letters.
+            if (char.IsControl(lettre))
+            {
+                return;
+            }
             string[] parties = lbl_errors.Text.Split(':');
 
             // parties[1] is the text after the colon of "Erreur(s) :", which holds the wrong

@@ -29,6 +29,10 @@ namespace SmartPendu.Tests
                 partie.Taper("z");
                 Assert.Equal(new[] { string.Empty }, partie.Boites);
                 Assert.Equal("Erreur(s) : z", partie.Erreurs);
+
+                // Entrée et Retour arrière ne sont pas des lettres.
+                partie.Taper("\r\b");
+                Assert.Equal("Erreur(s) : z", partie.Erreurs);
                 partie.Close();
                 Assert.True(partie.IsDisposed);
             });
