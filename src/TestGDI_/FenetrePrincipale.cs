@@ -242,6 +242,8 @@ namespace TestGDI_
                     {
                         this.Close();
                     }
+                    // The new game is drawn, or the form is closed: the old gallows must not be.
+                    return;
                 }
             }
             // The thresholds are cumulative. A call with err = 4 draws the parts for 4, 3, 2 and

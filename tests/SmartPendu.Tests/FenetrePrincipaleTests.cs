@@ -82,6 +82,8 @@ namespace SmartPendu.Tests
                 Assert.Equal(new[] { "Perdu !" }, partie.Boites);
                 Assert.Equal("k _ _ _ ", partie.Mot);
                 Assert.Equal("Erreur(s) :", partie.Erreurs);
+                // La nouvelle partie ne garde rien de la potence.
+                Assert.Equal(Color.SteelBlue.ToArgb(), PixelEcran(partie.PointToScreen(new Point(120, 113))).ToArgb());
 
                 // Une nouvelle partie peut de nouveau être perdue.
                 partie.Reponse = DialogResult.No;
