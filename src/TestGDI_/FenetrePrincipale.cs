@@ -98,6 +98,7 @@ namespace TestGDI_
                         Pen white = new Pen(Color.Yellow, 1);
                         SolidBrush whitesb = new SolidBrush(Color.Yellow);
 
+                        graphic.Dispose();
                         graphic = CreateGraphics();
                         // Dessin d'une personne
                         Rectangle tete = new Rectangle(Convert.ToInt32(0.06 * SizeX), Convert.ToInt32(0.06 * SizeY), Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.12 * SizeY));
@@ -220,6 +221,7 @@ namespace TestGDI_
                         Pen white = new Pen(Color.Yellow, 1);
                         SolidBrush whitesb = new SolidBrush(Color.Yellow);
 
+                        graphic.Dispose();
                         graphic = CreateGraphics();
                         // Dessin d'une personne
                         Rectangle tete = new Rectangle(Convert.ToInt32(0.06 * SizeX), Convert.ToInt32(0.06 * SizeY), Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.12 * SizeY));
@@ -331,6 +333,7 @@ namespace TestGDI_
             Pen cabosse = new Pen(Color.Yellow, 1);
             SolidBrush sb = new SolidBrush(Color.Yellow);
 
+            graphic.Dispose();
             graphic = this.CreateGraphics();
             // Dessin d'une personne
             Rectangle tete = new Rectangle(Convert.ToInt32(0.06 * SizeX), Convert.ToInt32(0.06 * SizeY), Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.12 * SizeY));
@@ -355,6 +358,11 @@ namespace TestGDI_
         /// </summary>
         private void inputPanel1_EnabledChanged(object sender, EventArgs e)
         {
+            // The previous Graphics is released before a new one replaces it; there is none at Load.
+            if (this.graphic != null)
+            {
+                this.graphic.Dispose();
+            }
             if (this.inputPanel1.Enabled)
             {
                 int positionY = this.inputPanel1.Bounds.Location.Y;
