@@ -46,10 +46,6 @@ namespace TestGDI_
 
         private void Form1_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            Pen erreurs = new Pen(Color.Red, 1);
-            Pen pendu = new Pen(Color.Brown, 4);
-            Pen refoule = new Pen(Color.DarkSalmon, 2);
-
             char lettre = e.KeyChar;
             // Enter, Backspace and the other control keys are not letters.
             if (char.IsControl(lettre))
@@ -194,11 +190,6 @@ namespace TestGDI_
                 graphic.DrawLine(refoule, Convert.ToInt32(0.682 * SizeX), Convert.ToInt32(0.336 * SizeY), Convert.ToInt32(0.66 * SizeX), Convert.ToInt32(0.4 * SizeY));
                 graphic.DrawLine(refoule, Convert.ToInt32(0.708 * SizeX), Convert.ToInt32(0.396 * SizeY), Convert.ToInt32(0.74 * SizeX), Convert.ToInt32(0.48 * SizeY));
                 graphic.DrawLine(refoule, Convert.ToInt32(0.692 * SizeX), Convert.ToInt32(0.396 * SizeY), Convert.ToInt32(0.66 * SizeX), Convert.ToInt32(0.48 * SizeY));
-                /*Definition zone ecriture*/
-                RectangleF zone = new RectangleF();
-                zone.X = 0.68f * SizeX;
-                zone.Y = 0.268f * SizeY;
-
                 graphic.DrawString("-_-", new Font("Arial", 6, FontStyle.Regular),
                 new SolidBrush(Color.DarkSalmon), 0.68f * SizeX, 0.268f * SizeY);
 
