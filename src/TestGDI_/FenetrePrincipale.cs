@@ -91,24 +91,24 @@ namespace TestGDI_
                     {
                         this.graphic.Clear(System.Drawing.Color.SteelBlue);
                         // Recréation des PENS
-                        Pen white = new Pen(Color.Yellow, 1);
-                        SolidBrush whitesb = new SolidBrush(Color.Yellow);
+                        Pen bonhomme = new Pen(Color.Yellow, 1);
+                        SolidBrush remplissage = new SolidBrush(Color.Yellow);
 
                         graphic.Dispose();
                         graphic = CreateGraphics();
                         // Dessin d'une personne
                         Rectangle tete = new Rectangle(Convert.ToInt32(0.06 * SizeX), Convert.ToInt32(0.06 * SizeY), Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.12 * SizeY));
 
-                        graphic.DrawEllipse(white, tete);
-                        graphic.DrawLine(white, Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.06 * SizeY), Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.01 * SizeY));
-                        graphic.DrawLine(white, Convert.ToInt32(0.164 * SizeX), Convert.ToInt32(0.076 * SizeY), Convert.ToInt32(0.194 * SizeX), Convert.ToInt32(0.036 * SizeY));
-                        graphic.DrawLine(white, Convert.ToInt32(0.18 * SizeX), Convert.ToInt32(0.12 * SizeY), Convert.ToInt32(0.23 * SizeX), Convert.ToInt32(0.12 * SizeY));
-                        graphic.DrawLine(white, Convert.ToInt32(0.164 * SizeX), Convert.ToInt32(0.164 * SizeY), Convert.ToInt32(0.2 * SizeX), Convert.ToInt32(0.2 * SizeY));
-                        graphic.DrawLine(white, Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.18 * SizeY), Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.23 * SizeY));
-                        graphic.DrawLine(white, Convert.ToInt32(0.082 * SizeX), Convert.ToInt32(0.166 * SizeY), Convert.ToInt32(0.05 * SizeX), Convert.ToInt32(0.21 * SizeY));
-                        graphic.DrawLine(white, Convert.ToInt32(0.06 * SizeX), Convert.ToInt32(0.12 * SizeY), Convert.ToInt32(0.01 * SizeX), Convert.ToInt32(0.12 * SizeY));
-                        graphic.DrawLine(white, Convert.ToInt32(0.076 * SizeX), Convert.ToInt32(0.076 * SizeY), Convert.ToInt32(0.036 * SizeX), Convert.ToInt32(0.03 * SizeY));
-                        graphic.FillEllipse(whitesb, tete);
+                        graphic.DrawEllipse(bonhomme, tete);
+                        graphic.DrawLine(bonhomme, Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.06 * SizeY), Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.01 * SizeY));
+                        graphic.DrawLine(bonhomme, Convert.ToInt32(0.164 * SizeX), Convert.ToInt32(0.076 * SizeY), Convert.ToInt32(0.194 * SizeX), Convert.ToInt32(0.036 * SizeY));
+                        graphic.DrawLine(bonhomme, Convert.ToInt32(0.18 * SizeX), Convert.ToInt32(0.12 * SizeY), Convert.ToInt32(0.23 * SizeX), Convert.ToInt32(0.12 * SizeY));
+                        graphic.DrawLine(bonhomme, Convert.ToInt32(0.164 * SizeX), Convert.ToInt32(0.164 * SizeY), Convert.ToInt32(0.2 * SizeX), Convert.ToInt32(0.2 * SizeY));
+                        graphic.DrawLine(bonhomme, Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.18 * SizeY), Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.23 * SizeY));
+                        graphic.DrawLine(bonhomme, Convert.ToInt32(0.082 * SizeX), Convert.ToInt32(0.166 * SizeY), Convert.ToInt32(0.05 * SizeX), Convert.ToInt32(0.21 * SizeY));
+                        graphic.DrawLine(bonhomme, Convert.ToInt32(0.06 * SizeX), Convert.ToInt32(0.12 * SizeY), Convert.ToInt32(0.01 * SizeX), Convert.ToInt32(0.12 * SizeY));
+                        graphic.DrawLine(bonhomme, Convert.ToInt32(0.076 * SizeX), Convert.ToInt32(0.076 * SizeY), Convert.ToInt32(0.036 * SizeX), Convert.ToInt32(0.03 * SizeY));
+                        graphic.FillEllipse(remplissage, tete);
                         // The counter must be reset before afficherMot picks the next word, or the
                         // next game starts with earlier errors.
                         erreur = 0;
@@ -169,7 +169,7 @@ namespace TestGDI_
             // Définition des stylos
             Pen erreurs = new Pen(Color.Red, 1);
             Pen pendu = new Pen(Color.Brown, 4);
-            Pen refoule = new Pen(Color.DarkSalmon, 2);
+            Pen corps = new Pen(Color.DarkSalmon, 2);
             // When increment is true, the shared counter goes up by one and overrides err.
             if (increment)
             {
@@ -181,15 +181,15 @@ namespace TestGDI_
             {
                 // Coordinates are fractions of the drawing area, so the picture scales with it.
                 // With SizeX 240, 0.674 * SizeX gives 162.
-                Rectangle d4 = new Rectangle(Convert.ToInt32(0.674 * SizeX), Convert.ToInt32(0.26 * SizeY), Convert.ToInt32(0.052 * SizeX), Convert.ToInt32(0.052 * SizeY));
-                graphic.DrawEllipse(refoule, d4);
+                Rectangle tetePendu = new Rectangle(Convert.ToInt32(0.674 * SizeX), Convert.ToInt32(0.26 * SizeY), Convert.ToInt32(0.052 * SizeX), Convert.ToInt32(0.052 * SizeY));
+                graphic.DrawEllipse(corps, tetePendu);
 
-                Rectangle d5 = new Rectangle(Convert.ToInt32(0.68 * SizeX), Convert.ToInt32(0.312 * SizeY), Convert.ToInt32(0.04 * SizeX), Convert.ToInt32(0.088 * SizeY));
-                graphic.DrawEllipse(refoule, d5);
-                graphic.DrawLine(refoule, Convert.ToInt32(0.718 * SizeX), Convert.ToInt32(0.336 * SizeY), Convert.ToInt32(0.74 * SizeX), Convert.ToInt32(0.4 * SizeY));
-                graphic.DrawLine(refoule, Convert.ToInt32(0.682 * SizeX), Convert.ToInt32(0.336 * SizeY), Convert.ToInt32(0.66 * SizeX), Convert.ToInt32(0.4 * SizeY));
-                graphic.DrawLine(refoule, Convert.ToInt32(0.708 * SizeX), Convert.ToInt32(0.396 * SizeY), Convert.ToInt32(0.74 * SizeX), Convert.ToInt32(0.48 * SizeY));
-                graphic.DrawLine(refoule, Convert.ToInt32(0.692 * SizeX), Convert.ToInt32(0.396 * SizeY), Convert.ToInt32(0.66 * SizeX), Convert.ToInt32(0.48 * SizeY));
+                Rectangle tronc = new Rectangle(Convert.ToInt32(0.68 * SizeX), Convert.ToInt32(0.312 * SizeY), Convert.ToInt32(0.04 * SizeX), Convert.ToInt32(0.088 * SizeY));
+                graphic.DrawEllipse(corps, tronc);
+                graphic.DrawLine(corps, Convert.ToInt32(0.718 * SizeX), Convert.ToInt32(0.336 * SizeY), Convert.ToInt32(0.74 * SizeX), Convert.ToInt32(0.4 * SizeY));
+                graphic.DrawLine(corps, Convert.ToInt32(0.682 * SizeX), Convert.ToInt32(0.336 * SizeY), Convert.ToInt32(0.66 * SizeX), Convert.ToInt32(0.4 * SizeY));
+                graphic.DrawLine(corps, Convert.ToInt32(0.708 * SizeX), Convert.ToInt32(0.396 * SizeY), Convert.ToInt32(0.74 * SizeX), Convert.ToInt32(0.48 * SizeY));
+                graphic.DrawLine(corps, Convert.ToInt32(0.692 * SizeX), Convert.ToInt32(0.396 * SizeY), Convert.ToInt32(0.66 * SizeX), Convert.ToInt32(0.48 * SizeY));
                 graphic.DrawString("-_-", new Font("Arial", 6, FontStyle.Regular),
                 new SolidBrush(Color.DarkSalmon), 0.68f * SizeX, 0.268f * SizeY);
 
@@ -209,24 +209,24 @@ namespace TestGDI_
                         inputPanel1.Enabled = true;
                         this.graphic.Clear(System.Drawing.Color.SteelBlue);
                         // Recréation des PENS
-                        Pen white = new Pen(Color.Yellow, 1);
-                        SolidBrush whitesb = new SolidBrush(Color.Yellow);
+                        Pen bonhomme = new Pen(Color.Yellow, 1);
+                        SolidBrush remplissage = new SolidBrush(Color.Yellow);
 
                         graphic.Dispose();
                         graphic = CreateGraphics();
                         // Dessin d'une personne
                         Rectangle tete = new Rectangle(Convert.ToInt32(0.06 * SizeX), Convert.ToInt32(0.06 * SizeY), Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.12 * SizeY));
 
-                        graphic.DrawEllipse(white, tete);
-                        graphic.DrawLine(white, Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.06 * SizeY), Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.01 * SizeY));
-                        graphic.DrawLine(white, Convert.ToInt32(0.164 * SizeX), Convert.ToInt32(0.076 * SizeY), Convert.ToInt32(0.194 * SizeX), Convert.ToInt32(0.036 * SizeY));
-                        graphic.DrawLine(white, Convert.ToInt32(0.18 * SizeX), Convert.ToInt32(0.12 * SizeY), Convert.ToInt32(0.23 * SizeX), Convert.ToInt32(0.12 * SizeY));
-                        graphic.DrawLine(white, Convert.ToInt32(0.164 * SizeX), Convert.ToInt32(0.164 * SizeY), Convert.ToInt32(0.2 * SizeX), Convert.ToInt32(0.2 * SizeY));
-                        graphic.DrawLine(white, Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.18 * SizeY), Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.23 * SizeY));
-                        graphic.DrawLine(white, Convert.ToInt32(0.082 * SizeX), Convert.ToInt32(0.166 * SizeY), Convert.ToInt32(0.05 * SizeX), Convert.ToInt32(0.21 * SizeY));
-                        graphic.DrawLine(white, Convert.ToInt32(0.06 * SizeX), Convert.ToInt32(0.12 * SizeY), Convert.ToInt32(0.01 * SizeX), Convert.ToInt32(0.12 * SizeY));
-                        graphic.DrawLine(white, Convert.ToInt32(0.076 * SizeX), Convert.ToInt32(0.076 * SizeY), Convert.ToInt32(0.036 * SizeX), Convert.ToInt32(0.03 * SizeY));
-                        graphic.FillEllipse(whitesb, tete);
+                        graphic.DrawEllipse(bonhomme, tete);
+                        graphic.DrawLine(bonhomme, Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.06 * SizeY), Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.01 * SizeY));
+                        graphic.DrawLine(bonhomme, Convert.ToInt32(0.164 * SizeX), Convert.ToInt32(0.076 * SizeY), Convert.ToInt32(0.194 * SizeX), Convert.ToInt32(0.036 * SizeY));
+                        graphic.DrawLine(bonhomme, Convert.ToInt32(0.18 * SizeX), Convert.ToInt32(0.12 * SizeY), Convert.ToInt32(0.23 * SizeX), Convert.ToInt32(0.12 * SizeY));
+                        graphic.DrawLine(bonhomme, Convert.ToInt32(0.164 * SizeX), Convert.ToInt32(0.164 * SizeY), Convert.ToInt32(0.2 * SizeX), Convert.ToInt32(0.2 * SizeY));
+                        graphic.DrawLine(bonhomme, Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.18 * SizeY), Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.23 * SizeY));
+                        graphic.DrawLine(bonhomme, Convert.ToInt32(0.082 * SizeX), Convert.ToInt32(0.166 * SizeY), Convert.ToInt32(0.05 * SizeX), Convert.ToInt32(0.21 * SizeY));
+                        graphic.DrawLine(bonhomme, Convert.ToInt32(0.06 * SizeX), Convert.ToInt32(0.12 * SizeY), Convert.ToInt32(0.01 * SizeX), Convert.ToInt32(0.12 * SizeY));
+                        graphic.DrawLine(bonhomme, Convert.ToInt32(0.076 * SizeX), Convert.ToInt32(0.076 * SizeY), Convert.ToInt32(0.036 * SizeX), Convert.ToInt32(0.03 * SizeY));
+                        graphic.FillEllipse(remplissage, tete);
                         erreur = 0;
                         VisibleBox = false;
                         afficherMot();
@@ -273,22 +273,22 @@ namespace TestGDI_
                 // With no errors, the screen is cleared and only the starting figure is drawn.
                 this.graphic.Clear(System.Drawing.Color.SteelBlue);
                 // Recréation des PENS
-                Pen cabosse = new Pen(Color.Yellow, 1);
-                SolidBrush sb = new SolidBrush(Color.Yellow);
+                Pen bonhomme = new Pen(Color.Yellow, 1);
+                SolidBrush remplissage = new SolidBrush(Color.Yellow);
 
                 // Dessin d'une personne
                 Rectangle tete = new Rectangle(Convert.ToInt32(0.06 * SizeX), Convert.ToInt32(0.06 * SizeY), Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.12 * SizeY));
 
-                graphic.DrawEllipse(cabosse, tete);
-                graphic.DrawLine(cabosse, Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.06 * SizeY), Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.01 * SizeY));
-                graphic.DrawLine(cabosse, Convert.ToInt32(0.164 * SizeX), Convert.ToInt32(0.076 * SizeY), Convert.ToInt32(0.194 * SizeX), Convert.ToInt32(0.036 * SizeY));
-                graphic.DrawLine(cabosse, Convert.ToInt32(0.18 * SizeX), Convert.ToInt32(0.12 * SizeY), Convert.ToInt32(0.23 * SizeX), Convert.ToInt32(0.12 * SizeY));
-                graphic.DrawLine(cabosse, Convert.ToInt32(0.164 * SizeX), Convert.ToInt32(0.164 * SizeY), Convert.ToInt32(0.2 * SizeX), Convert.ToInt32(0.2 * SizeY));
-                graphic.DrawLine(cabosse, Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.18 * SizeY), Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.23 * SizeY));
-                graphic.DrawLine(cabosse, Convert.ToInt32(0.082 * SizeX), Convert.ToInt32(0.166 * SizeY), Convert.ToInt32(0.05 * SizeX), Convert.ToInt32(0.21 * SizeY));
-                graphic.DrawLine(cabosse, Convert.ToInt32(0.06 * SizeX), Convert.ToInt32(0.12 * SizeY), Convert.ToInt32(0.01 * SizeX), Convert.ToInt32(0.12 * SizeY));
-                graphic.DrawLine(cabosse, Convert.ToInt32(0.076 * SizeX), Convert.ToInt32(0.076 * SizeY), Convert.ToInt32(0.036 * SizeX), Convert.ToInt32(0.03 * SizeY));
-                graphic.FillEllipse(sb, tete);
+                graphic.DrawEllipse(bonhomme, tete);
+                graphic.DrawLine(bonhomme, Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.06 * SizeY), Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.01 * SizeY));
+                graphic.DrawLine(bonhomme, Convert.ToInt32(0.164 * SizeX), Convert.ToInt32(0.076 * SizeY), Convert.ToInt32(0.194 * SizeX), Convert.ToInt32(0.036 * SizeY));
+                graphic.DrawLine(bonhomme, Convert.ToInt32(0.18 * SizeX), Convert.ToInt32(0.12 * SizeY), Convert.ToInt32(0.23 * SizeX), Convert.ToInt32(0.12 * SizeY));
+                graphic.DrawLine(bonhomme, Convert.ToInt32(0.164 * SizeX), Convert.ToInt32(0.164 * SizeY), Convert.ToInt32(0.2 * SizeX), Convert.ToInt32(0.2 * SizeY));
+                graphic.DrawLine(bonhomme, Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.18 * SizeY), Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.23 * SizeY));
+                graphic.DrawLine(bonhomme, Convert.ToInt32(0.082 * SizeX), Convert.ToInt32(0.166 * SizeY), Convert.ToInt32(0.05 * SizeX), Convert.ToInt32(0.21 * SizeY));
+                graphic.DrawLine(bonhomme, Convert.ToInt32(0.06 * SizeX), Convert.ToInt32(0.12 * SizeY), Convert.ToInt32(0.01 * SizeX), Convert.ToInt32(0.12 * SizeY));
+                graphic.DrawLine(bonhomme, Convert.ToInt32(0.076 * SizeX), Convert.ToInt32(0.076 * SizeY), Convert.ToInt32(0.036 * SizeX), Convert.ToInt32(0.03 * SizeY));
+                graphic.FillEllipse(remplissage, tete);
             }
         }
 
@@ -321,24 +321,24 @@ namespace TestGDI_
             // reset the counter, then pick a new word.
             this.graphic.Clear(System.Drawing.Color.SteelBlue);
             // Recréation des PENS
-            Pen cabosse = new Pen(Color.Yellow, 1);
-            SolidBrush sb = new SolidBrush(Color.Yellow);
+            Pen bonhomme = new Pen(Color.Yellow, 1);
+            SolidBrush remplissage = new SolidBrush(Color.Yellow);
 
             graphic.Dispose();
             graphic = this.CreateGraphics();
             // Dessin d'une personne
             Rectangle tete = new Rectangle(Convert.ToInt32(0.06 * SizeX), Convert.ToInt32(0.06 * SizeY), Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.12 * SizeY));
 
-            graphic.DrawEllipse(cabosse, tete);
-            graphic.DrawLine(cabosse, Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.06 * SizeY), Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.01 * SizeY));
-            graphic.DrawLine(cabosse, Convert.ToInt32(0.164 * SizeX), Convert.ToInt32(0.076 * SizeY), Convert.ToInt32(0.194 * SizeX), Convert.ToInt32(0.036 * SizeY));
-            graphic.DrawLine(cabosse, Convert.ToInt32(0.18 * SizeX), Convert.ToInt32(0.12 * SizeY), Convert.ToInt32(0.23 * SizeX), Convert.ToInt32(0.12 * SizeY));
-            graphic.DrawLine(cabosse, Convert.ToInt32(0.164 * SizeX), Convert.ToInt32(0.164 * SizeY), Convert.ToInt32(0.2 * SizeX), Convert.ToInt32(0.2 * SizeY));
-            graphic.DrawLine(cabosse, Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.18 * SizeY), Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.23 * SizeY));
-            graphic.DrawLine(cabosse, Convert.ToInt32(0.082 * SizeX), Convert.ToInt32(0.166 * SizeY), Convert.ToInt32(0.05 * SizeX), Convert.ToInt32(0.21 * SizeY));
-            graphic.DrawLine(cabosse, Convert.ToInt32(0.06 * SizeX), Convert.ToInt32(0.12 * SizeY), Convert.ToInt32(0.01 * SizeX), Convert.ToInt32(0.12 * SizeY));
-            graphic.DrawLine(cabosse, Convert.ToInt32(0.076 * SizeX), Convert.ToInt32(0.076 * SizeY), Convert.ToInt32(0.036 * SizeX), Convert.ToInt32(0.03 * SizeY));
-            graphic.FillEllipse(sb, tete);
+            graphic.DrawEllipse(bonhomme, tete);
+            graphic.DrawLine(bonhomme, Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.06 * SizeY), Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.01 * SizeY));
+            graphic.DrawLine(bonhomme, Convert.ToInt32(0.164 * SizeX), Convert.ToInt32(0.076 * SizeY), Convert.ToInt32(0.194 * SizeX), Convert.ToInt32(0.036 * SizeY));
+            graphic.DrawLine(bonhomme, Convert.ToInt32(0.18 * SizeX), Convert.ToInt32(0.12 * SizeY), Convert.ToInt32(0.23 * SizeX), Convert.ToInt32(0.12 * SizeY));
+            graphic.DrawLine(bonhomme, Convert.ToInt32(0.164 * SizeX), Convert.ToInt32(0.164 * SizeY), Convert.ToInt32(0.2 * SizeX), Convert.ToInt32(0.2 * SizeY));
+            graphic.DrawLine(bonhomme, Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.18 * SizeY), Convert.ToInt32(0.12 * SizeX), Convert.ToInt32(0.23 * SizeY));
+            graphic.DrawLine(bonhomme, Convert.ToInt32(0.082 * SizeX), Convert.ToInt32(0.166 * SizeY), Convert.ToInt32(0.05 * SizeX), Convert.ToInt32(0.21 * SizeY));
+            graphic.DrawLine(bonhomme, Convert.ToInt32(0.06 * SizeX), Convert.ToInt32(0.12 * SizeY), Convert.ToInt32(0.01 * SizeX), Convert.ToInt32(0.12 * SizeY));
+            graphic.DrawLine(bonhomme, Convert.ToInt32(0.076 * SizeX), Convert.ToInt32(0.076 * SizeY), Convert.ToInt32(0.036 * SizeX), Convert.ToInt32(0.03 * SizeY));
+            graphic.FillEllipse(remplissage, tete);
             erreur = 0;
             afficherMot();
         }
